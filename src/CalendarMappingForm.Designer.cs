@@ -142,7 +142,6 @@ namespace gSyncing
             // btnOK
             // 
             resources.ApplyResources(this.btnOK, "btnOK");
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.ImageKey = global::gSyncing.Properties.Resources.RegistrationSettings_RegistrationNumber;
             this.btnOK.Name = "btnOK";
             this.toolTip1.SetToolTip(this.btnOK, global::gSyncing.Properties.Resources.RegistrationSettings_RegistrationNumber);

@@ -99,8 +99,8 @@ namespace gSyncing
             if (String.IsNullOrEmpty(outlookFolderId))
             {
                 MessageBox.Show(Resources.SelectValidOutlookFolder, "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // btnOK carries DialogResult.OK, so resetting it to None keeps the dialog open
-                // after the warning.
+                // btnOK carries no DialogResult (Mono closes a modal form as soon as a button sets
+                // one), so None keeps the dialog open after the warning; only a valid choice sets OK.
                 DialogResult = DialogResult.None;
                 return;
             }

@@ -45,7 +45,6 @@ namespace gSyncing
 			// btnOK
 			// 
 			resources.ApplyResources(this.btnOK, "btnOK");
-			this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.btnOK.ImageKey = gSyncing.Properties.Resources.RegistrationSettings_RegistrationNumber;
 			this.btnOK.Name = "btnOK";
 			this.toolTip1.SetToolTip(this.btnOK, gSyncing.Properties.Resources.RegistrationSettings_RegistrationNumber);

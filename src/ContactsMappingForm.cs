@@ -33,8 +33,8 @@ namespace gSyncing
 			if (string.IsNullOrEmpty(outlookFolderId))
 			{
 				MessageBox.Show(Properties.Resources.SelectValidOutlookFolder, "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-				// The OK button's DialogResult closes the form on its own, so resetting it to None
-				// keeps the dialog open for another choice.
+				// The OK button carries no DialogResult, so None keeps the dialog open for another
+				// choice; only a valid choice sets OK below.
 				DialogResult = DialogResult.None;
 				return;
 			}

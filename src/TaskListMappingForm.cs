@@ -91,8 +91,8 @@ namespace gSyncing {
         private void btnOK_Click(object sender, EventArgs e) {
             if (String.IsNullOrEmpty(outlookFolderId)) {
                 MessageBox.Show(Properties.Resources.SelectValidOutlookFolder, "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                // btnOK.DialogResult is OK, so the form would close after this handler; resetting
-                // to None keeps the dialog open.
+                // btnOK carries no DialogResult, so None keeps the dialog open; only a valid
+                // choice sets OK below.
                 DialogResult = System.Windows.Forms.DialogResult.None;
                 return;
             }
@@ -232,7 +232,6 @@ namespace gSyncing {
             // btnOK
             // 
             resources.ApplyResources(btnOK, "btnOK");
-            btnOK.DialogResult = DialogResult.OK;
             btnOK.ImageKey = Properties.Resources.RegistrationSettings_RegistrationNumber;
             btnOK.Name = "btnOK";
             toolTip1.SetToolTip(btnOK, Properties.Resources.RegistrationSettings_RegistrationNumber);
