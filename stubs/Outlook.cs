@@ -50,33 +50,32 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class NameSpace
     {
-        public Folders Folders { get; } = new Folders("");
+        public Folders Folders { get; } = new Folders("\\\\");
     }
 
     public class Folders : IEnumerable
     {
-        private readonly string _parentPath;
+        // What the full paths of the folders in this collection start with.
+        private readonly string _prefix;
         private readonly List<MAPIFolder> _folders = new List<MAPIFolder>();
 
-        internal Folders(string parentPath)
+        internal Folders(string prefix)
         {
-            _parentPath = parentPath;
+            _prefix = prefix;
         }
-
-        public int Count => _folders.Count;
 
         public IEnumerator GetEnumerator() => _folders.GetEnumerator();
 
         // Finds the folder at a full path below this collection, making it and its parents on the way.
         internal MAPIFolder Find(string path)
         {
-            string rest = path.Substring(_parentPath.Length + (_parentPath.Length == 0 ? 2 : 1));
+            string rest = path.Substring(_prefix.Length);
             int slash = rest.IndexOf('\\');
             string name = slash == -1 ? rest : rest.Substring(0, slash);
             MAPIFolder folder = _folders.Find(f => f.Name == name);
             if (folder == null)
             {
-                folder = new MAPIFolder(name, (_parentPath.Length == 0 ? "\\\\" : _parentPath + "\\") + name);
+                folder = new MAPIFolder(name, _prefix + name);
                 _folders.Add(folder);
             }
             return slash == -1 ? folder : folder.Folders.Find(path);
@@ -89,7 +88,7 @@ namespace Microsoft.Office.Interop.Outlook
         {
             Name = name;
             FullFolderPath = fullFolderPath;
-            Folders = new Folders(fullFolderPath);
+            Folders = new Folders(fullFolderPath + "\\");
             using (MD5 md5 = MD5.Create())
             {
                 EntryID = BitConverter.ToString(md5.ComputeHash(Encoding.UTF8.GetBytes(fullFolderPath))).Replace("-", "");
