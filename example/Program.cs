@@ -12,10 +12,9 @@ namespace gSyncing.Example
         static int Main(string[] args)
         {
             string kind = args.Length > 0 ? args[0] : null;
-            if (kind != "contacts" && (kind != "calendar" && kind != "tasks" || args.Length < 2))
+            if (kind != "calendar" && kind != "contacts" && kind != "tasks" || args.Length < 2)
             {
-                Console.Error.WriteLine("usage: gSyncing.Example.exe calendar|tasks <Google names...>");
-                Console.Error.WriteLine("       gSyncing.Example.exe contacts");
+                Console.Error.WriteLine("usage: gSyncing.Example.exe calendar|contacts|tasks <Google names...>");
                 return 1;
             }
             List<string> googleNames = args.Skip(1).ToList();
@@ -36,7 +35,7 @@ namespace gSyncing.Example
                 }
                 else if (kind == "contacts")
                 {
-                    ContactsMappingForm form = new ContactsMappingForm { usedOutlookFolders = usedOutlookFolders };
+                    ContactsMappingForm form = new ContactsMappingForm { googleGroups = googleNames, usedOutlookFolders = usedOutlookFolders };
                     form.UpdateControls();
                     if (form.ShowDialog() != DialogResult.OK)
                         return 0;

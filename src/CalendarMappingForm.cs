@@ -80,6 +80,7 @@ namespace gSyncing
             if (frm.ShowDialog() != DialogResult.OK)
             {
                 // Once Connect succeeds, every path ends with a Disconnect.
+                frm.Dispose();
                 OutlookConnection.Instance.Disconnect();
                 return;
             }
@@ -91,6 +92,7 @@ namespace gSyncing
                 outlookFolderPath = selectedFolder.FullFolderPath;                
                 tbSyncCalendarOutlook.Text = outlookFolderPath;
             }
+            frm.Dispose();
             OutlookConnection.Instance.Disconnect();
         }
 

@@ -22,7 +22,20 @@ namespace gSyncing
 
         public void UpdateControls()
         {
-            cmbSyncContactsGoogle.SelectedIndex = 0;
+            cmbSyncContactsGoogle.Items.Clear();
+            foreach (string group in googleGroups)
+            {
+                cmbSyncContactsGoogle.Items.Add(group);
+            }
+            if (!string.IsNullOrEmpty(googleFolder))
+            {
+                cmbSyncContactsGoogle.SelectedItem = googleFolder;
+            }
+            // Also reached when googleFolder names no listed group; googleGroups must hold at least one.
+            if (cmbSyncContactsGoogle.SelectedIndex == -1)
+            {
+                cmbSyncContactsGoogle.SelectedIndex = 0;
+            }
             tbSyncContactsOutlook.Text = outlookFolderPath;
             // Must be 0 to 2, matching the three direction items.
             cmbSyncDirectionContacts.SelectedIndex = syncDirection;
@@ -67,6 +80,7 @@ namespace gSyncing
 
 			if (selectFolderDialog.ShowDialog() != DialogResult.OK)
 			{
+				selectFolderDialog.Dispose();
 				OutlookConnection.Instance.Disconnect();
 				return;
 			}
@@ -81,6 +95,7 @@ namespace gSyncing
 				tbSyncContactsOutlook.Text = outlookFolderPath;
 			}
 
+			selectFolderDialog.Dispose();
 			OutlookConnection.Instance.Disconnect();
 		}
 

@@ -72,6 +72,7 @@ namespace gSyncing {
 
             if (outlookFolderForm.ShowDialog() != DialogResult.OK) {
                 // Every successful Connect is paired with a Disconnect, on both exit paths.
+                outlookFolderForm.Dispose();
                 OutlookConnection.Instance.Disconnect();
                 return;
             }
@@ -85,6 +86,7 @@ namespace gSyncing {
                 tbSyncTaskListOutlook.Text = outlookFolderPath;
             }
 
+            outlookFolderForm.Dispose();
             OutlookConnection.Instance.Disconnect();
         }
 

@@ -48,6 +48,7 @@ namespace gSyncing.Tests
         {
             ContactsMappingForm form = Create("contacts");
             form.outlookFolderId = "F1";
+            form.googleFolder = "Family";
             form.UpdateControls();
             DialogResult result = Ui.Show(form, () =>
             {
@@ -55,7 +56,7 @@ namespace gSyncing.Tests
                 Ui.Click(form, "btnOK");
             });
             Assert.Equal(DialogResult.OK, result);
-            Assert.Equal("My Contacts", form.googleFolder);
+            Assert.Equal("Family", form.googleFolder);
             Assert.Equal(1, form.syncDirection);
         }
 
