@@ -40,8 +40,8 @@ namespace gSyncing {
 
             cmbSyncTaskListGoogle.Items.Clear();
 
-            foreach (String contactGroup in googleTaskLists)
-                cmbSyncTaskListGoogle.Items.Add(contactGroup);
+            foreach (String taskList in googleTaskLists)
+                cmbSyncTaskListGoogle.Items.Add(taskList);
 
             if (!String.IsNullOrEmpty(googleTaskList)) {
                 cmbSyncTaskListGoogle.SelectedItem = googleTaskList;
