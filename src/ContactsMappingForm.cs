@@ -54,7 +54,7 @@ namespace gSyncing
 			// Callers must set usedOutlookFolders before OK is clicked.
 			if (usedOutlookFolders.Contains(outlookFolderId))
 			{
-				MessageBox.Show("The selected Outlook folder was already mapped. Please select another folder.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				MessageBox.Show(Properties.Resources.OutlookFolderAlreadyMapped, "Information", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 DialogResult = DialogResult.None;
 				return;
 			}
